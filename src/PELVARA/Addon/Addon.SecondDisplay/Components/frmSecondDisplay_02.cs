@@ -1,0 +1,28 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Addon.SecondDisplay.Base;
+using Addon.SecondDisplay.IC;
+using Addon.SecondDisplay.Util;
+using DevExpress.XtraEditors;
+using Retail.Component.Base;
+using Retail.Component.ComponentProcesser;
+using Retail.DataAccess.DataProvider;
+using Retail.Object;
+using Retail.Object.IC;
+using Retail.Object.SV;
+using Retail.Util;
+namespace Addon.SecondDisplay
+{
+    public partial class frmSecondDisplay_02 : UForm, ISecondDisplay
+    {
+        #region ===== Callback Methods =====
+
+        public delegate void PlayCallback(string obj);
+
+        public delegate void PlayImageCallback(Image img);
+
+        public delegate void PlayObjectCallback(object obj);
+
+        #endregion
+    }
+}
