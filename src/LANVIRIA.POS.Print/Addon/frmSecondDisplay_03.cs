@@ -85,6 +85,9 @@ namespace Addon.SecondDisplay
         private ULabel uLabel1;
         private GridBand gridBand1;
 
+        public delegate void PlayCallback(string obj);
+        public delegate void PlayImageCallback(System.Drawing.Image img);
+
         public frmSecondDisplay_03()
         {
             try

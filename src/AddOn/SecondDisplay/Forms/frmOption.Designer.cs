@@ -343,7 +343,6 @@ namespace Addon.SecondDisplay
             // 
             // uGroupBox2
             // 
-            this.uGroupBox2.Controls.Add(this.uGroupBox3);
             this.uGroupBox2.Controls.Add(this.nudImageRefresh);
             this.uGroupBox2.Controls.Add(this.uLabel4);
             this.uGroupBox2.Dock = System.Windows.Forms.DockStyle.Bottom;

@@ -61,7 +61,14 @@ namespace Addon.SecondDisplay
 
         private void RefreshButton_Click(object sender, EventArgs e)
         {
-
+            try
+            {
+                LoadOption();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
         }
 
         private void SaveButton_Click(object sender, EventArgs e)

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using Retail.Component.Base;
 using Retail.Util;
-using Retail.Component.DataAccess;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;

@@ -1,15 +1,8 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Addon.SecondDisplay.Base;
-using Addon.SecondDisplay.IC;
-using Addon.SecondDisplay.Util;
 using DevExpress.XtraEditors;
 using Retail.Component.Base;
-using Retail.Component.ComponentProcesser;
-using Retail.DataAccess.DataProvider;
 using Retail.Object;
-using Retail.Object.IC;
-using Retail.Object.SV;
 using Retail.Util;
 namespace Addon.SecondDisplay
 {

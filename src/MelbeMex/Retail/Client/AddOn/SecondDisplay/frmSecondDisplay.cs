@@ -755,9 +755,6 @@ namespace Addon.SecondDisplay
 
         #endregion
 
-        private delegate void PlayCallback(string fileName);
-        private delegate void PlayImageCallback(Image img);
-
         protected override void Dispose(bool disposing)
         {
             if (wm1 != null)
