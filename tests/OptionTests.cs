@@ -27,7 +27,7 @@ namespace Addon.SecondDisplay.Tests
                 nudImageRefresh.Value = 30;
                 txtFlowText.Text = "Hello";
                 bool saved = false;
-                Display.WhenOpen(f => f != form, delegate (Form f)
+                Display.WhenOpen(f => f.Modal, delegate (Form f)
                 {
                     saved = true;
                     f.Close();
