@@ -347,7 +347,7 @@ namespace Retail.Component.Base
                 container.Add(this);
         }
 
-        /// <summary>Scales the absolute row and column sizes with the table, as WinForms on Windows does.</summary>
+        /// <summary>Scales the absolute row heights with the table, as WinForms on Windows does.</summary>
         protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
         {
             base.ScaleControl(factor, specified);
@@ -355,11 +355,6 @@ namespace Retail.Component.Base
             {
                 if (style.SizeType == SizeType.Absolute)
                     style.Height *= factor.Height;
-            }
-            foreach (ColumnStyle style in ColumnStyles)
-            {
-                if (style.SizeType == SizeType.Absolute)
-                    style.Width *= factor.Width;
             }
         }
 
