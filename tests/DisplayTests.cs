@@ -94,6 +94,7 @@ namespace Addon.SecondDisplay.Tests
             SaveImage("red.png", Color.Red);
             SaveImage("blue.png", Color.Blue);
             File.WriteAllText(Path.Combine(Display.AdsPath, "ad.mp4"), "video");
+            File.WriteAllText(Path.Combine(Display.AdsPath, "bad.png"), "not an image");
 
             using (Form form = Display.Open(layout))
             {
@@ -101,10 +102,11 @@ namespace Addon.SecondDisplay.Tests
                 AxWindowsMediaPlayer wm1 = Display.Field<AxWindowsMediaPlayer>(form, "wm1");
                 HashSet<int> colors = new HashSet<int>();
                 Image shown = null;
-                bool played = false, imageAfterVideo = false;
+                bool played = false, imageAfterVideo = false, failed = false, imageAfterFailure = false;
 
                 Assert.True(Display.Pump(delegate
                 {
+                    failed |= Display.Text(form, "lblMsg") != "";
                     if (wm1.playState == WMPPlayState.wmppsPlaying)
                     {
                         played = true;
@@ -115,9 +117,10 @@ namespace Addon.SecondDisplay.Tests
                         shown = pic.Image;
                         colors.Add(((Bitmap)shown).GetPixel(0, 0).ToArgb());
                         imageAfterVideo |= played;
+                        imageAfterFailure |= failed;
                     }
-                    return colors.Count == 2 && imageAfterVideo;
-                }, 40000), "images seen: " + colors.Count + ", video played: " + played);
+                    return colors.Count == 2 && imageAfterVideo && imageAfterFailure;
+                }, 40000), "images seen: " + colors.Count + ", video played: " + played + ", bad file shown: " + failed);
             }
         }
 

@@ -136,7 +136,31 @@ namespace Addon.SecondDisplay
             // 
             // gridBand1
             // 
-            this.gridBand1.Columns.AddRange(this.gvMain.Columns);
+            this.gridBand1.Columns.Add(this.colSNO);
+            this.gridBand1.Columns.Add(this.colBarcode);
+            this.gridBand1.Columns.Add(this.colItemCode);
+            this.gridBand1.Columns.Add(this.colItemName);
+            this.gridBand1.Columns.Add(this.colUintCode);
+            this.gridBand1.Columns.Add(this.colStandard);
+            this.gridBand1.Columns.Add(this.colMadein);
+            this.gridBand1.Columns.Add(this.colDESC1);
+            this.gridBand1.Columns.Add(this.colDESC2);
+            this.gridBand1.Columns.Add(this.colDESC3);
+            this.gridBand1.Columns.Add(this.colQuantity);
+            this.gridBand1.Columns.Add(this.colInPrice);
+            this.gridBand1.Columns.Add(this.colSalesPrice);
+            this.gridBand1.Columns.Add(this.colOutPrice);
+            this.gridBand1.Columns.Add(this.colMSRP);
+            this.gridBand1.Columns.Add(this.colAmount);
+            this.gridBand1.Columns.Add(this.colTax);
+            this.gridBand1.Columns.Add(this.colTotal);
+            this.gridBand1.Columns.Add(this.colDisCountAmount);
+            this.gridBand1.Columns.Add(this.colFeeAmount);
+            this.gridBand1.Columns.Add(this.colCommissionAmount);
+            this.gridBand1.Columns.Add(this.colTaxInclusiveCHK);
+            this.gridBand1.Columns.Add(this.colPickUpQuantity);
+            this.gridBand1.Columns.Add(this.colCustomerCODE);
+            this.gridBand1.Columns.Add(this.colCustomerName);
             this.gridBand1.Name = "gridBand1";
             // 
             // colSNO

@@ -199,6 +199,7 @@ namespace Addon.SecondDisplay {
                     }
                 }
             } catch (Exception e) {
+                this.m_isPlay = false;
                 this.DisplayMsg(e.Message);
             }
         }
@@ -347,7 +348,9 @@ namespace Addon.SecondDisplay {
             try {
                 Image img = null;
                 using (FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read)) {
-                    img = Image.FromStream(fs);
+                    MemoryStream ms = new MemoryStream();
+                    fs.CopyTo(ms);
+                    img = Image.FromStream(ms);
                     fs.Close();
 
                     return img;

@@ -327,9 +327,11 @@ namespace Addon.SecondDisplay
             try
             {
                 System.Drawing.Image image = null;
-                using (FileStream stream = new FileStream(fileName, FileMode.Open))
+                using (FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
-                    image = System.Drawing.Image.FromStream(stream);
+                    MemoryStream memoryStream = new MemoryStream();
+                    stream.CopyTo(memoryStream);
+                    image = System.Drawing.Image.FromStream(memoryStream);
                     stream.Close();
                 }
                 return image;
@@ -435,6 +437,7 @@ namespace Addon.SecondDisplay
             }
             catch (Exception exception)
             {
+                this.m_isPlay = false;
                 this.DisplayMsg(exception.Message);
             }
         }

@@ -244,6 +244,7 @@ namespace Addon.SecondDisplay
             }
             catch (Exception ex)
             {
+                m_isPlay = false;
                 DisplayMsg(ex.Message);
             }
         }
@@ -389,9 +390,11 @@ namespace Addon.SecondDisplay
             {
                 Image img = null;
 
-                using (FileStream fs = new FileStream(fileName, FileMode.Open))
+                using (FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
-                    img = Image.FromStream(fs);
+                    MemoryStream ms = new MemoryStream();
+                    fs.CopyTo(ms);
+                    img = Image.FromStream(ms);
 
                     fs.Close();
                 }
