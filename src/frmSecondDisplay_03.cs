@@ -86,7 +86,7 @@ namespace Addon.SecondDisplay
         private GridBand gridBand1;
 
         public delegate void PlayCallback(string obj);
-        public delegate void PlayImageCallback(System.Drawing.Image img);
+        public delegate void PlayImageCallback(Image img);
 
         public frmSecondDisplay_03()
         {
@@ -147,20 +147,20 @@ namespace Addon.SecondDisplay
                 {
                     if (!screen.Primary)
                     {
-                        base.SetBounds(screen.Bounds.Left, screen.Bounds.Top, 0x400, 0x300);
+                        this.SetBounds(screen.Bounds.Left, screen.Bounds.Top, 1024, 768);
                         break;
                     }
                 }
                 this.m_playFiles = SecondDisplayFileList.CreateFileList();
                 this.m_option = SecondDisplayOption.CreateInstance();
-                this.m_playTimer = new System.Threading.Timer(new TimerCallback(this.Play), this.m_playFiles, 0x1388, 0x7d0);
+                this.m_playTimer = new System.Threading.Timer(new TimerCallback(this.Play), this.m_playFiles, 5000, 2000);
                 this.m_imgClearTimer = new System.Windows.Forms.Timer();
                 this.m_flowTextTimer = new System.Windows.Forms.Timer();
                 this.m_flowTextTimer.Interval = ConvertUtil.Instance.ToInt32(this.m_option.IntervalMsg * 1000.0);
                 this.m_flowTextTimer.Tick += new EventHandler(this.m_flowTextTimer_Tick);
                 this.Create_Events();
                 this.ClearSummary();
-                if (Retail.Object.LoginSystem.Instance.National == Retail.Object.E_Language.en)
+                if (LoginSystem.Instance.National == E_Language.en)
                 {
                     this.colAmount.OptionsColumn.ShowInCustomizationForm = false;
                     this.colAmount.Visible = false;
@@ -181,7 +181,7 @@ namespace Addon.SecondDisplay
             {
                 this.wm1.StatusChange += new EventHandler(this.wm1_StatusChange);
                 this.m_imgClearTimer.Tick += new EventHandler(this.m_imgClearTimer_Tick);
-                base.Load += new EventHandler(this.frmSecondDisplay_Load);
+                this.Load += new EventHandler(this.frmSecondDisplay_Load);
                 this.pnOption.Click += new EventHandler(this.pnOption_Click);
             }
             catch
@@ -192,7 +192,7 @@ namespace Addon.SecondDisplay
 
         public void DisplayData(POSH posH)
         {
-            if (ConvertUtil.Instance.ToDecimal(posH.Total) == 0.0M)
+            if (ConvertUtil.Instance.ToDecimal(posH.Total) == decimal.Zero)
             {
                 this.StartClearAfterSaleTimer();
             }
@@ -202,8 +202,8 @@ namespace Addon.SecondDisplay
                 {
                     this.ClearGrid();
                     this.DisplayPaymentInfo(posH);
-                    List<POSD> pOSDList = posH.POSDList;
-                    if ((pOSDList == null) || (pOSDList.Count <= 0))
+                    List<POSD> posDList = posH.POSDList;
+                    if ((posDList == null) || (posDList.Count <= 0))
                     {
                         return;
                     }
@@ -225,7 +225,7 @@ namespace Addon.SecondDisplay
                     });
                     if ((posH.POSDList[0].Item != null) && (posH.POSDList[0].Item.ItemImage != null))
                     {
-                        System.Drawing.Image image = this.GetImage(posH.POSDList[0].Item.ItemImage.Image);
+                        Image image = this.GetImage(posH.POSDList[0].Item.ItemImage.Image);
                         try
                         {
                             if (image != null)
@@ -258,7 +258,7 @@ namespace Addon.SecondDisplay
             {
                 if (this.lblMsg.InvokeRequired)
                 {
-                    base.Invoke(new PlayCallback(this.DisplayMsg), new object[] { msg });
+                    this.Invoke(new PlayCallback(this.DisplayMsg), new object[] { msg });
                 }
                 else
                 {
@@ -274,30 +274,30 @@ namespace Addon.SecondDisplay
         {
             try
             {
-                decimal receiveAmount = ConvertUtil.Instance.ToDecimal(posH.DiscountAmount);
-                ConvertUtil.Instance.RoundAmount(receiveAmount, Retail.Object.LoginSystem.Instance.AmountPointCount, Retail.Object.LoginSystem.Instance.RountType1);
-                decimal num2 = ConvertUtil.Instance.ToDecimal(posH.Tax);
-                ConvertUtil.Instance.RoundAmount(num2, Retail.Object.LoginSystem.Instance.AmountPointCount, Retail.Object.LoginSystem.Instance.RountType1);
-                decimal num3 = ConvertUtil.Instance.ToDecimal(posH.Total);
-                num3 += ConvertUtil.Instance.ToDecimal(posH.DiscountAmount);
-                num3 -= num2;
-                ConvertUtil.Instance.RoundAmount(num3, Retail.Object.LoginSystem.Instance.AmountPointCount, Retail.Object.LoginSystem.Instance.RountType1);
-                decimal num4 = ConvertUtil.Instance.ToDecimal(posH.Total);
-                this.lblTotal.Text = (num4 == 0.0M) ? string.Empty : ConvertUtil.Instance.RoundAmount(num4, Retail.Object.LoginSystem.Instance.AmountPointCount, Retail.Object.LoginSystem.Instance.RountType1);
-                receiveAmount = 0.0M;
+                decimal discount = ConvertUtil.Instance.ToDecimal(posH.DiscountAmount);
+                ConvertUtil.Instance.RoundAmount(discount, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+                decimal tax = ConvertUtil.Instance.ToDecimal(posH.Tax);
+                ConvertUtil.Instance.RoundAmount(tax, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+                decimal subTotal = ConvertUtil.Instance.ToDecimal(posH.Total);
+                subTotal += ConvertUtil.Instance.ToDecimal(posH.DiscountAmount);
+                subTotal -= tax;
+                ConvertUtil.Instance.RoundAmount(subTotal, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+                decimal total = ConvertUtil.Instance.ToDecimal(posH.Total);
+                this.lblTotal.Text = (total == decimal.Zero) ? string.Empty : ConvertUtil.Instance.RoundAmount(total, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+                decimal receiveAmount = 0;
                 posH.POSACList.ForEach(p => receiveAmount += ConvertUtil.Instance.ToDecimal(p.PayAmount));
                 receiveAmount += ConvertUtil.Instance.ToDecimal(posH.ChangeAmount) + ConvertUtil.Instance.ToDecimal(posH.Deposit);
-                this.lblPaidAmount.Text = (receiveAmount == 0.0M) ? string.Empty : ConvertUtil.Instance.RoundAmount(receiveAmount, Retail.Object.LoginSystem.Instance.AmountPointCount, Retail.Object.LoginSystem.Instance.RountType1);
-                decimal num5 = receiveAmount - num4;
-                if (num5 < 0M)
+                this.lblPaidAmount.Text = (receiveAmount == decimal.Zero) ? string.Empty : ConvertUtil.Instance.RoundAmount(receiveAmount, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+                decimal change = receiveAmount - total;
+                if (change < decimal.Zero)
                 {
-                    num5 = 0M;
+                    change = decimal.Zero;
                 }
-                this.lblChange.Text = (num5 == 0.0M) ? string.Empty : ConvertUtil.Instance.RoundAmount(num5, Retail.Object.LoginSystem.Instance.AmountPointCount, Retail.Object.LoginSystem.Instance.RountType1);
+                this.lblChange.Text = (change == decimal.Zero) ? string.Empty : ConvertUtil.Instance.RoundAmount(change, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
                 this.lblCustomerName.Text = ConvertUtil.Instance.ToString(posH.MemberName);
-                this.lblCustomerAddPoint.Text = ConvertUtil.Instance.RoundAmount(posH.CreatePoint, 0, Retail.Object.LoginSystem.Instance.RountType1);
-                this.lblCustomerTotalPoint.Text = ConvertUtil.Instance.RoundAmount((decimal) (ConvertUtil.Instance.ToDecimal(posH.Customer.CustomerSaleTotal.RemainPoint) + ConvertUtil.Instance.ToDecimal(this.lblCustomerAddPoint.Text)), 0, Retail.Object.LoginSystem.Instance.RountType1);
-                this.lblCustomerCreditAmount.Text = ConvertUtil.Instance.RoundAmount(posH.Customer.CustomerSaleTotal.CreditAmount, 0, Retail.Object.LoginSystem.Instance.RountType1);
+                this.lblCustomerAddPoint.Text = ConvertUtil.Instance.RoundAmount(posH.CreatePoint, 0, LoginSystem.Instance.RountType1);
+                this.lblCustomerTotalPoint.Text = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToDecimal(posH.Customer.CustomerSaleTotal.RemainPoint) + ConvertUtil.Instance.ToDecimal(this.lblCustomerAddPoint.Text), 0, LoginSystem.Instance.RountType1);
+                this.lblCustomerCreditAmount.Text = ConvertUtil.Instance.RoundAmount(posH.Customer.CustomerSaleTotal.CreditAmount, 0, LoginSystem.Instance.RountType1);
                 if (ConvertUtil.Instance.ToInt32(this.lblCustomerAddPoint.Text) == 0)
                 {
                     this.lblCustomerAddPoint.Text = string.Empty;
@@ -322,16 +322,16 @@ namespace Addon.SecondDisplay
             this.StartFlowText();
         }
 
-        private System.Drawing.Image GetImage(string fileName)
+        private Image GetImage(string fileName)
         {
             try
             {
-                System.Drawing.Image image = null;
+                Image image = null;
                 using (FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     MemoryStream memoryStream = new MemoryStream();
                     stream.CopyTo(memoryStream);
-                    image = System.Drawing.Image.FromStream(memoryStream);
+                    image = Image.FromStream(memoryStream);
                     stream.Close();
                 }
                 return image;
@@ -342,7 +342,7 @@ namespace Addon.SecondDisplay
             }
         }
 
-        private System.Drawing.Image GetImage(byte[] b)
+        private Image GetImage(byte[] b)
         {
             try
             {
@@ -448,7 +448,7 @@ namespace Addon.SecondDisplay
             {
                 if (this.m_playTimer != null)
                 {
-                    this.m_playTimer.Change(0xf4240, 0xf4240);
+                    this.m_playTimer.Change(1000000, 1000000);
                 }
             }
             catch (Exception exception)
@@ -463,13 +463,13 @@ namespace Addon.SecondDisplay
             {
                 if (this.pic.InvokeRequired)
                 {
-                    base.Invoke(new PlayCallback(this.PlayImage), new object[] { fileName });
+                    this.Invoke(new PlayCallback(this.PlayImage), new object[] { fileName });
                 }
                 else
                 {
                     this.pic.Visible = true;
                     this.pic.BringToFront();
-                    System.Drawing.Image image = this.pic.Image;
+                    Image image = this.pic.Image;
                     if (image != null)
                     {
                         image.Dispose();
@@ -485,19 +485,19 @@ namespace Addon.SecondDisplay
             }
         }
 
-        private void PlayImage(System.Drawing.Image img)
+        private void PlayImage(Image img)
         {
             try
             {
                 if (this.pic.InvokeRequired)
                 {
-                    base.Invoke(new PlayImageCallback(this.PlayImage), new object[] { img });
+                    this.Invoke(new PlayImageCallback(this.PlayImage), new object[] { img });
                 }
                 else
                 {
                     this.pic.Visible = true;
                     this.pic.BringToFront();
-                    System.Drawing.Image image = this.pic.Image;
+                    Image image = this.pic.Image;
                     if (image != null)
                     {
                         image.Dispose();
@@ -518,7 +518,7 @@ namespace Addon.SecondDisplay
             {
                 if (this.wm1.InvokeRequired)
                 {
-                    base.Invoke(new PlayCallback(this.PlayMovie), new object[] { fileName });
+                    this.Invoke(new PlayCallback(this.PlayMovie), new object[] { fileName });
                 }
                 else
                 {
@@ -544,7 +544,7 @@ namespace Addon.SecondDisplay
             try
             {
                 this.pnInfo.Visible = false;
-                base.Refresh();
+                this.Refresh();
             }
             catch (Exception exception)
             {
@@ -557,7 +557,7 @@ namespace Addon.SecondDisplay
             try
             {
                 this.pnInfo.Visible = true;
-                base.Refresh();
+                this.Refresh();
             }
             catch (Exception exception)
             {
@@ -570,7 +570,7 @@ namespace Addon.SecondDisplay
             if (this.m_afterSaleClearTimer == null)
             {
                 this.m_afterSaleClearTimer = new System.Windows.Forms.Timer();
-                this.m_afterSaleClearTimer.Interval = this.m_option.IntervalClearTimeAfterSales * 0x3e8;
+                this.m_afterSaleClearTimer.Interval = this.m_option.IntervalClearTimeAfterSales * 1000;
                 this.m_afterSaleClearTimer.Tick += new EventHandler(this.m_afterSaleClearTimer_Tick);
             }
             if (this.m_afterSaleClearTimer.Enabled)
@@ -592,7 +592,7 @@ namespace Addon.SecondDisplay
         {
             try
             {
-                this.m_imgClearTimer.Interval = this.m_option.IntervalImage * 0x3e8;
+                this.m_imgClearTimer.Interval = this.m_option.IntervalImage * 1000;
                 this.m_imgClearTimer.Start();
             }
             catch
@@ -606,7 +606,7 @@ namespace Addon.SecondDisplay
             if (this.m_itemImageClearTimer == null)
             {
                 this.m_itemImageClearTimer = new System.Windows.Forms.Timer();
-                this.m_itemImageClearTimer.Interval = 0xbb8;
+                this.m_itemImageClearTimer.Interval = 3000;
                 this.m_itemImageClearTimer.Tick += new EventHandler(this.m_itemImageClearTime_Tick);
             }
             if (this.m_itemImageClearTimer.Enabled)
@@ -644,7 +644,7 @@ namespace Addon.SecondDisplay
 
         public void CloseSeceonDisplay()
         {
-            base.Close();
+            this.Close();
         }
 
         public void ClearDisplayData()
@@ -678,7 +678,7 @@ namespace Addon.SecondDisplay
 
         public void ShowSecondDisplay()
         {
-            base.Show();
+            this.Show();
         }
 
         public void StartClearTimer()
