@@ -89,8 +89,7 @@ namespace Addon.SecondDisplay
                 }
 
                 strValue = FileUtil.Instance.ReadIniFile(OPTION_SECTION_FLOWTEXT, OPTION_FLOWTEXT_INTERVAL, m_instance.OPTION_FILE_PATH);
-                double dInterval = ConvertUtil.Instance.ToDouble(strValue);
-                m_intervalMsg = dInterval;
+                m_intervalMsg = ConvertUtil.Instance.ToDouble(strValue);
                 if (m_intervalMsg <= 0)
                     m_intervalMsg = 0.1;
 

@@ -148,7 +148,7 @@ namespace Addon.SecondDisplay {
                 this.ClearSummary();                
 
                 //依語系控管顯示
-                if (LoginSystem.Instance.National == Retail.Object.E_Language.ML) {
+                if (LoginSystem.Instance.National == E_Language.ML) {
                     this.colAmount.OptionsColumn.ShowInCustomizationForm = false;
                     this.colAmount.Visible = false;
                 } else {
