@@ -19,7 +19,7 @@ namespace Addon.SecondDisplay {
     using WMPLib;
 
     /// <summary>
-    /// A form is also implementation of a <typeparamref name="UForm"/>
+    /// The second layout of the second display, a <see cref="UForm"/>.
     /// </summary>
     public partial class frmSecondDisplay_02 : UForm, ISecondDisplay {
         #region Field
@@ -116,7 +116,7 @@ namespace Addon.SecondDisplay {
         }
 
         /// <summary>
-        /// Controls the initialize.
+        /// Initializes the controls.
         /// </summary>
         private void Control_Init() {
             try {
@@ -175,8 +175,7 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// 播放客戶機影像及媒體.
         /// </summary>
-        /// <param name="obj"> <typeparamref name="object"/><see cref="System.Object"/>.</param>
-        /// <returns><typeparamref name="void"/>.</returns>
+        /// <param name="obj">The play timer's state, not used.</param>
         private void Play(object obj) {
             try {
                 lock (m_syncObj) {
@@ -207,8 +206,7 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// 播放圖片唯一路徑;
         /// </summary>
-        /// <param name="fileName"> <typeparamref name="string"/><see cref="string"/>.</param>
-        /// <returns><typeparamref name="void"/>.</returns>
+        /// <param name="fileName"><see cref="string"/></param>
         private void PlayImage(string fileName) {
             try {
                 if (this.pic.InvokeRequired) {
@@ -237,7 +235,6 @@ namespace Addon.SecondDisplay {
         /// <remarks>
         /// this function works for multiple threads, and the main thread needs to read the information from buffer.
         /// </remarks>
-        /// <returns><typeparamref name="void"/>.</returns>
         private void PlayImage(Image img) {
             try {
                 if (this.pic.InvokeRequired) {
@@ -261,7 +258,6 @@ namespace Addon.SecondDisplay {
         /// Play movie.與playImage的區別在於playMove使用MediaPlayer.
         /// </summary>
         /// <param name="fileName"><see cref="string"/></param>
-        /// <returns><typeparamref name="void"/></returns>
         private void PlayMovie(string fileName) {
             try {
 
@@ -281,8 +277,7 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// 在界面底部播放訊息;
         /// </summary>
-        /// <param name="msg"> <typeparamref name="string"/><see cref="string"/>.</param>
-        /// <returns><typeparamref name="void"/>.</returns>
+        /// <param name="msg"><see cref="string"/></param>
         private void DisplayMsg(string msg) {
             try {
                 if (this.lblMsg.InvokeRequired) {
@@ -298,7 +293,6 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// Shows the full media.
         /// </summary>
-        /// <returns><b><i><see cref="void"/>.</i></b></returns>
         private void ShowFullMedia() {
             try {
                 this.pnInfo.Visible = false;
@@ -311,7 +305,6 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// Shows the half media.
         /// </summary>
-        /// <returns><b><i><see cref="void"/>.</i></b></returns>
         private void ShowHalfMedia() {
             try {
                 this.pnInfo.Visible = true;
@@ -338,7 +331,7 @@ namespace Addon.SecondDisplay {
         /// Gets the image.
         /// </summary>
         /// <param name="fileName"><see cref="string"/></param>
-        /// <returns><typeparamref name="Image"/>.</returns>
+        /// <returns><see cref="Image"/>.</returns>
         /// <remarks>
         /// in windows, we sometime can not be able to access to image file because image is running.
         /// the work around we got is try to write image into memory stream then image to buffer.
@@ -363,8 +356,8 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// Gets the image.
         /// </summary>
-        /// <param name="b">The b.</param>
-        /// <returns><typeparamref name="Image"/></returns>
+        /// <param name="b">The image's bytes.</param>
+        /// <returns><see cref="Image"/></returns>
         private Image GetImage(byte[] b) {
             try {
                 return BitMapUtil.Instance.ByteArrayToImage(b);
@@ -377,7 +370,6 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// Starts the clear image timer.
         /// </summary>
-        /// <returns><typeparamref name="void"/></returns>
         private void StartClearImageTimer() {
             try {
                 this.m_imgClearTimer.Interval = this.m_option.IntervalImage * 1000;
@@ -390,7 +382,6 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// Starts the clear item imgagetimer.
         /// </summary>
-        /// <returns><typeparamref name="void"/></returns>
         private void StartClearItemImgageTimer() {
             if (this.m_itemImageClearTimer == null) {
                 this.m_itemImageClearTimer = new Timer();
@@ -407,7 +398,6 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// Starts the clear after sale timer.
         /// </summary>
-        /// <returns><typeparamref name="void"/></returns>
         private void StartClearAfterSaleTimer() {
             if (this.m_afterSaleClearTimer == null) {
                 this.m_afterSaleClearTimer = new Timer();
@@ -424,7 +414,6 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// Stops the clear after sale timer.
         /// </summary>
-        /// <returns><typeparamref name="void"/></returns>
         private void StopClearAfterSaleTimer() {
             if (this.m_afterSaleClearTimer != null && this.m_afterSaleClearTimer.Enabled)
                 this.m_afterSaleClearTimer.Stop();
@@ -436,7 +425,6 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// Pauses the play.
         /// </summary>
-        /// <returns><b><i><see cref="void"/>.</i></b></returns>
         private void PausePlay() {
             try {
                 if (this.m_playTimer != null) {
@@ -448,9 +436,8 @@ namespace Addon.SecondDisplay {
         }
 
         /// <summary>
-        /// Uns the pause play.
+        /// Resumes the play.
         /// </summary>
-        /// <returns><b><i><see cref="void"/>.</i></b></returns>
         private void UnPausePlay() {
             try {
                 if (this.m_playTimer != null) {
@@ -464,7 +451,6 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// Stops the movie.
         /// </summary>
-        /// <returns><b><i><see cref="void"/>.</i></b></returns>
         private void StopMovie() {
             try {
                 if (this.wm1.playState == WMPPlayState.wmppsPlaying) {
@@ -483,7 +469,6 @@ namespace Addon.SecondDisplay {
         /// Displays the payment information.
         /// </summary>
         /// <param name="posH"><see cref="POSH"/></param>
-        /// <returns><typeparamref name="void"/></returns>
         private void DisplayPaymentInfo(POSH posH) {
             try {
                 decimal 
@@ -530,7 +515,6 @@ namespace Addon.SecondDisplay {
             /// <summary>
             /// Clears the grid.
             /// </summary>
-            /// <returns><b><i><see cref="void"/>.</i></b></returns>
             private void ClearGrid() {
                 try {
                     this.gvMain.Clear();
@@ -542,7 +526,6 @@ namespace Addon.SecondDisplay {
             /// <summary>
             /// Clears the summary.
             /// </summary>
-            /// <returns><b><i><see cref="void"/>.</i></b></returns>
             private void ClearSummary() {
                 try {
                     this.lblDiscount.Text = string.Empty;
@@ -578,7 +561,7 @@ namespace Addon.SecondDisplay {
         }
 
         /// <summary>
-        /// Handles the Tick event of the pictureCleanTimer control.
+        /// Handles the Tick event of the m_imgClearTimer control.
         /// </summary>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
@@ -600,7 +583,7 @@ namespace Addon.SecondDisplay {
         }
 
         /// <summary>
-        /// Handles the Tick event of the labelflowTIme control.
+        /// Handles the Tick event of the m_flowTextTimer control.
         /// </summary>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
@@ -618,7 +601,7 @@ namespace Addon.SecondDisplay {
         }
 
         /// <summary>
-        /// Handles the Tick event of the timerItemClear control.
+        /// Handles the Tick event of the m_itemImageClearTimer control.
         /// </summary>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
@@ -654,7 +637,6 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// Shows the second display.
         /// </summary>
-        /// <returns><b><i><see cref="void"/>.</i></b></returns>
         public void ShowSecondDisplay() {
             this.Show();
         }
@@ -662,23 +644,20 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// Closes the seceond display.
         /// </summary>
-        /// <returns><typeparamref name="void"/>.</returns>
         public void CloseSeceonDisplay() {
             this.Close();
         }
 
         /// <summary>
-        /// Displays the full language.
+        /// Shows the full display.
         /// </summary>
-        /// <returns><b><i><see cref="void"/>.</i></b></returns>
         public void ShowFullDisplay() {
             this.ShowFullMedia();
         }
 
         /// <summary>
-        /// Displays the half language.
+        /// Shows the half display.
         /// </summary>
-        /// <returns><b><i><see cref="void"/>.</i></b></returns>
         public void ShowHalfDisplay() {
             this.ShowHalfMedia();
         }
@@ -690,7 +669,6 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// Clears the display data.
         /// </summary>
-        /// <returns><typeparamref name="void"/></returns>
         public void ClearDisplayData() {
             this.ClearGrid();
             this.ClearSummary();
@@ -700,7 +678,6 @@ namespace Addon.SecondDisplay {
         /// Displays the data.
         /// </summary>
         /// <param name="posH">The sale.</param>
-        /// <returns><typeparamref name="void"/></returns>
         public void DisplayData(POSH posH) {
             if (ConvertUtil.Instance.ToDecimal(posH.Total) == decimal.Zero) {
                 StartClearAfterSaleTimer();
@@ -749,7 +726,6 @@ namespace Addon.SecondDisplay {
         /// <summary>
         /// Starts the clear timer.
         /// </summary>
-        /// <returns><typeparamref name="void"/></returns>
         public void StartClearTimer() {
             this.StartClearAfterSaleTimer();
         }
