@@ -117,8 +117,11 @@ namespace Addon.SecondDisplay
             if (m_option.IsUseFlowText)
             {
                 txtFlowText.Text = m_option.FlowText;
-                txtFlowTextFont.Text = m_option.Font.Name + "," + m_option.Font.Size;
-                txtFlowTextFont.Tag = m_option.Font;
+                if (m_option.Font != null)
+                {
+                    txtFlowTextFont.Text = m_option.Font.Name + "," + m_option.Font.Size;
+                    txtFlowTextFont.Tag = m_option.Font;
+                }
                 nudFlowTextSpeed.Value = Convert.ToDecimal(m_option.IntervalMsg);
             }
 

@@ -166,8 +166,8 @@ namespace Addon.SecondDisplay
 
                 m_playTimer = new System.Threading.Timer(new TimerCallback(Play), m_playFiles, 5000, 2000);
 
-                m_imgClearTimer = new Timer();
-                m_flowTextTimer = new Timer();
+                m_imgClearTimer = new Timer(this.components);
+                m_flowTextTimer = new Timer(this.components);
                 m_flowTextTimer.Interval = ConvertUtil.Instance.ToInt32(m_option.IntervalMsg * 1000);
                 m_flowTextTimer.Tick += new EventHandler(m_flowTextTimer_Tick);
 
@@ -437,7 +437,7 @@ namespace Addon.SecondDisplay
         {
             if (m_itemImageClearTimer == null)
             {
-                m_itemImageClearTimer = new Timer();
+                m_itemImageClearTimer = new Timer(this.components);
                 m_itemImageClearTimer.Interval = 3000;
                 m_itemImageClearTimer.Tick += new EventHandler(m_itemImageClearTime_Tick);
             }
@@ -454,7 +454,7 @@ namespace Addon.SecondDisplay
         {
             if (m_afterSaleClearTimer == null)
             {
-                m_afterSaleClearTimer = new Timer();
+                m_afterSaleClearTimer = new Timer(this.components);
                 m_afterSaleClearTimer.Interval = m_option.IntervalClearTimeAfterSales * 1000;
                 m_afterSaleClearTimer.Tick += new EventHandler(m_afterSaleClearTimer_Tick);
             }
@@ -602,6 +602,7 @@ namespace Addon.SecondDisplay
         {
             frmOption f = new frmOption();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void m_imgClearTimer_Tick(object sender, EventArgs e)
@@ -640,6 +641,8 @@ namespace Addon.SecondDisplay
 
         private void m_itemImageClearTime_Tick(object sender, EventArgs e)
         {
+            m_itemImageClearTimer.Stop();
+
             this.m_isPlay = false;
 
             this.UnPausePlay();
@@ -730,11 +733,13 @@ namespace Addon.SecondDisplay
 
                             this.PlayImage(img);
 
-                            this.UnPausePlay();
+                            this.StartClearItemImgageTimer();
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        this.UnPausePlay();
+                        DisplayMsg(ex.Message);
                     }
                 }
 
@@ -763,6 +768,11 @@ namespace Addon.SecondDisplay
             if (wm1 != null)
             {
                 wm1.Dispose();
+            }
+
+            if (m_playTimer != null)
+            {
+                m_playTimer.Dispose();
             }
 
             if (disposing && (components != null))

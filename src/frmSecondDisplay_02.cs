@@ -140,8 +140,8 @@ namespace Addon.SecondDisplay {
                 this.m_playFiles = SecondDisplayFileList.CreateFileList();
                 this.m_option = SecondDisplayOption.CreateInstance();
                 this.m_playTimer = new System.Threading.Timer(Play, this.m_playFiles, 5000, 2000);
-                m_imgClearTimer = new Timer();
-                m_flowTextTimer = new Timer();
+                m_imgClearTimer = new Timer(this.components);
+                m_flowTextTimer = new Timer(this.components);
                 m_flowTextTimer.Interval = ConvertUtil.Instance.ToInt32(this.m_option.IntervalMsg * 1000d);
                 m_flowTextTimer.Tick += m_flowTextTimer_Tick;
                 this.Create_Events();
@@ -384,7 +384,7 @@ namespace Addon.SecondDisplay {
         /// </summary>
         private void StartClearItemImgageTimer() {
             if (this.m_itemImageClearTimer == null) {
-                this.m_itemImageClearTimer = new Timer();
+                this.m_itemImageClearTimer = new Timer(this.components);
                 this.m_itemImageClearTimer.Interval = 3000;
                 this.m_itemImageClearTimer.Tick += m_itemImageClearTime_Tick;
             }
@@ -400,7 +400,7 @@ namespace Addon.SecondDisplay {
         /// </summary>
         private void StartClearAfterSaleTimer() {
             if (this.m_afterSaleClearTimer == null) {
-                this.m_afterSaleClearTimer = new Timer();
+                this.m_afterSaleClearTimer = new Timer(this.components);
                 this.m_afterSaleClearTimer.Interval = this.m_option.IntervalClearTimeAfterSales * 1000;
                 this.m_afterSaleClearTimer.Tick += m_afterSaleClearTimer_Tick;
             }
@@ -558,6 +558,7 @@ namespace Addon.SecondDisplay {
         private void pnOption_Click(object sender, EventArgs e) {
             frmOption frmOption = new frmOption();
             frmOption.ShowDialog();
+            frmOption.Dispose();
         }
 
         /// <summary>
@@ -606,6 +607,7 @@ namespace Addon.SecondDisplay {
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
         private void m_itemImageClearTime_Tick(object sender, EventArgs e) {
+            this.m_itemImageClearTimer.Stop();
             this.m_isPlay = false;
             this.UnPausePlay();
         }
@@ -709,9 +711,12 @@ namespace Addon.SecondDisplay {
                         if (img != null) {
                             this.PausePlay();
                             this.PlayImage(img);
-                            this.UnPausePlay();
+                            this.StartClearItemImgageTimer();
                         }
-                    } catch { }
+                    } catch (Exception ex) {
+                        this.UnPausePlay();
+                        this.DisplayMsg(ex.Message);
+                    }
                 }
 
                 this.gridMain.DataBinding(posH.POSDList);
@@ -741,6 +746,10 @@ namespace Addon.SecondDisplay {
 
             if (this.wm1 != null) {
                 this.wm1.Dispose();
+            }
+
+            if (this.m_playTimer != null) {
+                this.m_playTimer.Dispose();
             }
 
             if (disposing && (components != null)) {

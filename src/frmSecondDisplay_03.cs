@@ -154,8 +154,8 @@ namespace Addon.SecondDisplay
                 this.m_playFiles = SecondDisplayFileList.CreateFileList();
                 this.m_option = SecondDisplayOption.CreateInstance();
                 this.m_playTimer = new System.Threading.Timer(new TimerCallback(this.Play), this.m_playFiles, 5000, 2000);
-                this.m_imgClearTimer = new System.Windows.Forms.Timer();
-                this.m_flowTextTimer = new System.Windows.Forms.Timer();
+                this.m_imgClearTimer = new System.Windows.Forms.Timer(this.components);
+                this.m_flowTextTimer = new System.Windows.Forms.Timer(this.components);
                 this.m_flowTextTimer.Interval = ConvertUtil.Instance.ToInt32(this.m_option.IntervalMsg * 1000.0);
                 this.m_flowTextTimer.Tick += new EventHandler(this.m_flowTextTimer_Tick);
                 this.Create_Events();
@@ -232,11 +232,13 @@ namespace Addon.SecondDisplay
                             {
                                 this.PausePlay();
                                 this.PlayImage(image);
-                                this.UnPausePlay();
+                                this.StartClearItemImgageTimer();
                             }
                         }
-                        catch
+                        catch (Exception exception)
                         {
+                            this.UnPausePlay();
+                            this.DisplayMsg(exception.Message);
                         }
                     }
                     this.gridMain.DataBinding(posH.POSDList);
@@ -405,6 +407,7 @@ namespace Addon.SecondDisplay
 
         private void m_itemImageClearTime_Tick(object sender, EventArgs e)
         {
+            this.m_itemImageClearTimer.Stop();
             this.m_isPlay = false;
             this.UnPausePlay();
         }
@@ -537,6 +540,7 @@ namespace Addon.SecondDisplay
         {
             frmOption option = new frmOption();
             option.ShowDialog();
+            option.Dispose();
         }
 
         private void ShowFullMedia()
@@ -569,7 +573,7 @@ namespace Addon.SecondDisplay
         {
             if (this.m_afterSaleClearTimer == null)
             {
-                this.m_afterSaleClearTimer = new System.Windows.Forms.Timer();
+                this.m_afterSaleClearTimer = new System.Windows.Forms.Timer(this.components);
                 this.m_afterSaleClearTimer.Interval = this.m_option.IntervalClearTimeAfterSales * 1000;
                 this.m_afterSaleClearTimer.Tick += new EventHandler(this.m_afterSaleClearTimer_Tick);
             }
@@ -605,7 +609,7 @@ namespace Addon.SecondDisplay
         {
             if (this.m_itemImageClearTimer == null)
             {
-                this.m_itemImageClearTimer = new System.Windows.Forms.Timer();
+                this.m_itemImageClearTimer = new System.Windows.Forms.Timer(this.components);
                 this.m_itemImageClearTimer.Interval = 3000;
                 this.m_itemImageClearTimer.Tick += new EventHandler(this.m_itemImageClearTime_Tick);
             }
@@ -658,6 +662,10 @@ namespace Addon.SecondDisplay
             if (this.wm1 != null)
             {
                 this.wm1.Dispose();
+            }
+            if (this.m_playTimer != null)
+            {
+                this.m_playTimer.Dispose();
             }
             if (disposing && (this.components != null))
             {

@@ -15,7 +15,7 @@ namespace Addon.SecondDisplay.Tests
         [InlineData(1)]
         [InlineData(2)]
         [InlineData(3)]
-        public void SaleShowsLinesNewestFirstAndAmounts(int layout)
+        public void SaleShowsLinesNewestFirstAmountsAndTheItemImage(int layout)
         {
             Display.Setup("");
             using (Form form = Display.Open(layout))
@@ -29,6 +29,26 @@ namespace Addon.SecondDisplay.Tests
                 Assert.Equal("27.50", Display.Text(form, "lblTotal"));
                 Assert.Equal("30.00", Display.Text(form, "lblPaidAmount"));
                 Assert.Equal("2.50", Display.Text(form, "lblChange"));
+            }
+
+            Display.Setup("[Image]\nRefresh=1\n");
+            SaveImage("red.png", Color.Red);
+            POSH sale = Display.Sale();
+            using (Bitmap green = new Bitmap(4, 4))
+            using (MemoryStream bytes = new MemoryStream())
+            {
+                using (Graphics g = Graphics.FromImage(green))
+                    g.Clear(Color.Green);
+                green.Save(bytes, System.Drawing.Imaging.ImageFormat.Png);
+                sale.POSDList[1].Item.ItemImage = new ItemImage { Image = bytes.ToArray() };
+            }
+            using (Form form = Display.Open(layout))
+            {
+                PictureBox pic = Display.Field<PictureBox>(form, "pic");
+                ((ISecondDisplay)form).DisplayData(sale);
+                Assert.Equal(Color.Green.ToArgb(), ((Bitmap)pic.Image).GetPixel(0, 0).ToArgb());
+                Assert.False(Display.Pump(() => ((Bitmap)pic.Image).GetPixel(0, 0).ToArgb() != Color.Green.ToArgb(), 6500), "the ads went on within 6.5 s of the item's image");
+                Assert.True(Display.Pump(() => ((Bitmap)pic.Image).GetPixel(0, 0).ToArgb() == Color.Red.ToArgb(), 6000), "the ads did not go on");
             }
         }
 
@@ -142,13 +162,16 @@ namespace Addon.SecondDisplay.Tests
         {
             Display.Setup("[FlowText]\nUse=Y\nMsg=Welcome\nInterval=0.1\nFontName=Arial\nFontSize=12\n");
             string padded = "Welcome".PadLeft(110);
-            using (Form form = Display.Open(layout))
+            Form form = Display.Open(layout);
+            using (form)
             {
                 TextBox txtMsg = Display.Field<TextBox>(form, "txtMsg");
                 Assert.True(txtMsg.Visible);
                 Assert.True(Display.Pump(() => txtMsg.Text.Length <= 105, 5000));
                 Assert.Equal(padded.Substring(110 - txtMsg.Text.Length), txtMsg.Text);
             }
+            Assert.False(Display.Field<System.Windows.Forms.Timer>(form, "m_flowTextTimer").Enabled);
+            Assert.Throws<System.ObjectDisposedException>(() => Display.Field<System.Threading.Timer>(form, "m_playTimer").Change(0, 0));
         }
 
         [Theory]
@@ -160,16 +183,17 @@ namespace Addon.SecondDisplay.Tests
             Display.Setup("");
             using (Form form = Display.Open(layout))
             {
-                bool opened = false;
+                Form opened = null;
                 Display.WhenOpen(f => f is frmOption, delegate (Form f)
                 {
-                    opened = true;
+                    opened = f;
                     f.Close();
                 });
                 Control pnOption = Display.Field<Control>(form, "pnOption");
                 typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(pnOption, new object[] { System.EventArgs.Empty });
-                Assert.True(opened);
+                Assert.NotNull(opened);
+                Assert.True(opened.IsDisposed);
             }
         }
 

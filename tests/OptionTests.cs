@@ -43,6 +43,14 @@ namespace Addon.SecondDisplay.Tests
                 Display.Field<Retail.Component.Extend.ucCommandBarExt>(form, "ucCommandBarExt1").RefreshButton.PerformClick();
                 Assert.Equal(45m, nudImageRefresh.Value);
                 Assert.Equal("Changed", txtFlowText.Text);
+
+                SecondDisplayOption.CreateInstance().Font = null;
+                File.WriteAllText(Display.IniPath, "[FlowText]\nUse=Y\nMsg=No font\n[Image]\nRefresh=15\n");
+                System.Windows.Forms.Timer error = Display.WhenOpen(f => f.Modal, f => f.Close());
+                Display.Field<Retail.Component.Extend.ucCommandBarExt>(form, "ucCommandBarExt1").RefreshButton.PerformClick();
+                error.Stop();
+                Assert.Equal("No font", txtFlowText.Text);
+                Assert.Equal(15m, nudImageRefresh.Value);
             }
         }
 
